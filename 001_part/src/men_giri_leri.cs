@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class menügirişleri : MonoBehaviour
 {
+    public GameObject sollalio, SES, isik, loaddd;
+
     public virtual void playbutonu()
     {
         // Scenes are loaded by build index, so reordering the scene list in build settings changes
